@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class repeat : MonoBehaviour
+{
+	public virtual void Start()
+	{
+	}
+
+	/// <summary>
+	/// Moves the object up 0.1 units every frame, which ties its speed to the frame rate.
+	/// </summary>
+	public virtual void Update()
+	{
+		float y = base.transform.position.y + 0.1f;
+		Vector3 position = base.transform.position;
+		float y2 = position.y = y;
+		Vector3 vector = base.transform.position = position;
+	}
+
+	public virtual void Main()
+	{
+	}
+}
