@@ -23,7 +23,7 @@ public class m : MonoBehaviour
 	public virtual void Update()
 	{
 		// Base climb is 0.1 per frame, plus the speed bonus v that score sets: 0.1 + 0.25 = 0.35
-		// per frame above score 600.
+		// per frame above score 1050.
 		float y = carparent.transform.position.y + (0.1f + v);
 		Vector3 position = carparent.transform.position;
 		float y2 = position.y = y;

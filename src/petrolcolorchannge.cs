@@ -10,15 +10,15 @@ public class petrolcolorchannge : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// Below 0.4 the bar turns green and above it red; at exactly 0.4 the color is left
+		// Below 0.4 the bar turns red and above it green; at exactly 0.4 the color is left
 		// unchanged.
 		if (!(transform.localScale.z >= 0.4f))
 		{
-			petrol1.GetComponent<Renderer>().material.color = Color.green;
+			petrol1.GetComponent<Renderer>().material.color = Color.red;
 		}
 		if (!(transform.localScale.z <= 0.4f))
 		{
-			petrol1.GetComponent<Renderer>().material.color = Color.red;
+			petrol1.GetComponent<Renderer>().material.color = Color.green;
 		}
 	}
 

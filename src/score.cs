@@ -28,8 +28,8 @@ public class score : MonoBehaviour
 		// 12.
 		t1 = t / 10;
 		c.text = Mathf.Round(t1).ToString();
-		// The checks run in order and the last match wins: above 600 the speed bonus is 0.25, and
-		// the 1050 step is always overwritten by it.
+		// The checks run in ascending order and the last match wins: the speed bonus is 0.05 above
+		// 100, 0.15 above 300, 0.2 above 600, 0.25 above 1050 and 0.3 above 1600.
 		if (t1 > 100)
 		{
 			m.v = 0.05f;
@@ -38,11 +38,11 @@ public class score : MonoBehaviour
 		{
 			m.v = 0.15f;
 		}
-		if (t1 > 1050)
+		if (t1 > 600)
 		{
 			m.v = 0.2f;
 		}
-		if (t1 > 600)
+		if (t1 > 1050)
 		{
 			m.v = 0.25f;
 		}
