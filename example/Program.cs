@@ -89,10 +89,10 @@ public static class Program
 		COLLISION ending = car.AddComponent<COLLISION>();
 		ending.petrol1 = petrol;
 		ending.camscript = camera;
-		ending.gameover = Hidden("gameover", "Untagged");
-		ending.replay = Hidden("replay", "Untagged");
+		ending.gameover = Hidden("gameover");
+		ending.replay = Hidden("replay");
 		ending.replay.AddComponent<replay>();
-		ending.home = Hidden("home", "Untagged");
+		ending.home = Hidden("home");
 		ending.home.AddComponent<resrt>();
 		ending.sound = new GameObject("crash").AddComponent<AudioSource>();
 		ending.unwanted = new[] { scoring.enimy1, scoring.enimy2 };
@@ -112,7 +112,7 @@ public static class Program
 		return child;
 	}
 
-	static GameObject Hidden(string name, string tag)
+	static GameObject Hidden(string name, string tag = "Untagged")
 	{
 		GameObject hidden = new GameObject(name) { tag = tag };
 		hidden.SetActive(false);

@@ -22,6 +22,9 @@ namespace UnityEngine
 
 		static int frames;
 
+		// Game time in seconds, counted in whole frames so that it adds up exactly.
+		static double time => frames / 60.0;
+
 		class Repeating
 		{
 			public MonoBehaviour behaviour;
@@ -67,10 +70,9 @@ namespace UnityEngine
 						}
 					}
 				}
-				double time = frames / 60.0 + 1e-9;
 				foreach (Repeating call in repeating.ToArray())
 				{
-					if (call.due <= time && repeating.Contains(call))
+					if (call.due <= time + 1e-9 && repeating.Contains(call))
 					{
 						call.due += call.rate;
 						Call(call.behaviour, call.method);
@@ -148,7 +150,7 @@ namespace UnityEngine
 
 		internal static void Repeat(MonoBehaviour behaviour, string method, float delay, float rate)
 		{
-			repeating.Add(new Repeating { behaviour = behaviour, method = method, due = frames / 60.0 + delay, rate = rate });
+			repeating.Add(new Repeating { behaviour = behaviour, method = method, due = time + delay, rate = rate });
 		}
 
 		internal static void Forget(Component component) => repeating.RemoveAll(call => call.behaviour == component);
