@@ -18,8 +18,8 @@ public class playpause : MonoBehaviour
 
 	public virtual void Start()
 	{
-		enemy1 = GameObject.Find("enimy1");
-		enemy2 = GameObject.Find("enimy2");
+		enemy1 = (GameObject.Find("score").GetComponent("score") as score).enimy1;
+		enemy2 = (GameObject.Find("score").GetComponent("score") as score).enimy2;
 	}
 
 	/// <summary>
@@ -37,8 +37,8 @@ public class playpause : MonoBehaviour
 		(GameObject.Find("car").GetComponent("m") as Behaviour).enabled = true;
 		(GameObject.Find("score").GetComponent("score") as Behaviour).enabled = true;
 		(GameObject.Find("wall").GetComponent("powerrepeat") as Behaviour).enabled = true;
-		(GameObject.Find("enimy1").GetComponent("enimy1") as Behaviour).enabled = true;
-		(GameObject.Find("enimy2").GetComponent("enimy1") as Behaviour).enabled = true;
+		(enemy1.GetComponent("enimy1") as Behaviour).enabled = true;
+		(enemy2.GetComponent("enimy1") as Behaviour).enabled = true;
 	}
 
 	public virtual void Main()

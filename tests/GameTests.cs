@@ -417,8 +417,6 @@ public class GameTests
 	{
 		GameObject car = Race();
 		COLLISION ending = car.GetComponent<COLLISION>();
-		score.t = 8010;
-		Engine.Frame();
 		GameObject power = Make("power"), pauseButton = Make("pause"), resumeButton = Make("resume", false);
 		pause pausing = pauseButton.AddComponent<pause>();
 		pausing.power = power;
@@ -430,6 +428,13 @@ public class GameTests
 		resuming.pause = pauseButton;
 		resuming.replay = ending.replay;
 		resuming.home = ending.home;
+
+		// Before score 400 the extra enemy cars are still inactive.
+		Engine.Tap(pauseButton);
+		Engine.Frame();
+		resuming.OnMouseDown();
+		score.t = 8010;
+		Engine.Frame();
 
 		Engine.Tap(pauseButton);
 		float height = car.transform.position.y;
