@@ -70,12 +70,11 @@ public class COLLISION : MonoBehaviour
 		{
 			return;
 		}
-		int num = 0;
 		Vector3 localScale = petrol1.transform.localScale;
 		// Pinning the scale to zero keeps the bar from shrinking into negative values, since
 		// another script keeps subtracting from it every frame.
-		float x = localScale.z = num;
-		Vector3 vector = petrol1.transform.localScale = localScale;
+		localScale.z = 0;
+		petrol1.transform.localScale = localScale;
 		// This runs every frame the bar stays empty, so each step here must be safe to repeat.
 		gameover.SetActive(true);
 		(GameObject.Find("car").GetComponent("m") as Behaviour).enabled = false;

@@ -14,10 +14,9 @@ public class blood : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float x = base.transform.localScale.x - 1;
 		Vector3 localScale = base.transform.localScale;
-		float x2 = localScale.x = x;
-		Vector3 vector = base.transform.localScale = localScale;
+		localScale.x -= 1;
+		base.transform.localScale = localScale;
 	}
 
 	public virtual void Main()

@@ -24,36 +24,30 @@ public class enimyrepeat : MonoBehaviour
 		{
 			// The matched car is sent back up the road (90, 100 or 110 units for the three cars),
 			// so it comes again, and z is reset to 0.
-			float y = enimy.transform.position.y + 90;
 			Vector3 position = enimy.transform.position;
-			float y2 = position.y = y;
-			Vector3 vector = enimy.transform.position = position;
-			int num = 0;
+			position.y += 90;
+			enimy.transform.position = position;
 			Vector3 position2 = enimy.transform.position;
-			float z = position2.z = num;
-			Vector3 vector2 = enimy.transform.position = position2;
+			position2.z = 0;
+			enimy.transform.position = position2;
 		}
 		if (coll.gameObject.name == "enimy1")
 		{
-			float y3 = enimy1.transform.position.y + 100;
 			Vector3 position3 = enimy1.transform.position;
-			float y4 = position3.y = y3;
-			Vector3 vector3 = enimy1.transform.position = position3;
-			int num2 = 0;
+			position3.y += 100;
+			enimy1.transform.position = position3;
 			Vector3 position4 = enimy1.transform.position;
-			float z2 = position4.z = num2;
-			Vector3 vector4 = enimy1.transform.position = position4;
+			position4.z = 0;
+			enimy1.transform.position = position4;
 		}
 		if (coll.gameObject.name == "enimy2")
 		{
-			float y5 = enimy2.transform.position.y + 110;
 			Vector3 position5 = enimy2.transform.position;
-			float y6 = position5.y = y5;
-			Vector3 vector5 = enimy2.transform.position = position5;
-			int num3 = 0;
+			position5.y += 110;
+			enimy2.transform.position = position5;
 			Vector3 position6 = enimy2.transform.position;
-			float z3 = position6.z = num3;
-			Vector3 vector6 = enimy2.transform.position = position6;
+			position6.z = 0;
+			enimy2.transform.position = position6;
 		}
 	}
 

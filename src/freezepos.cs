@@ -13,14 +13,12 @@ public class freezepos : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		float y = -4.49f;
 		Vector3 localPosition = base.transform.localPosition;
-		float y2 = localPosition.y = y;
-		Vector3 vector = base.transform.localPosition = localPosition;
-		int num = 0;
+		localPosition.y = -4.49f;
+		base.transform.localPosition = localPosition;
 		Vector3 localPosition2 = base.transform.localPosition;
-		float z = localPosition2.z = num;
-		Vector3 vector2 = base.transform.localPosition = localPosition2;
+		localPosition2.z = 0;
+		base.transform.localPosition = localPosition2;
 	}
 
 	public virtual void Main()

@@ -20,10 +20,9 @@ public class left : MonoBehaviour
 	{
 		if (t == 1)
 		{
-			float x = car.transform.position.x - 0.035f;
 			Vector3 position = car.transform.position;
-			float x2 = position.x = x;
-			Vector3 vector = car.transform.position = position;
+			position.x -= 0.035f;
+			car.transform.position = position;
 		}
 	}
 

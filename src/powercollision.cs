@@ -16,17 +16,15 @@ public class powercollision : MonoBehaviour
 	{
 		if (!(petrol1.transform.localScale.z <= 1.09f))
 		{
-			float z = 1.09f;
 			Vector3 localScale = petrol1.transform.localScale;
-			float x = localScale.z = z;
-			Vector3 vector = petrol1.transform.localScale = localScale;
+			localScale.z = 1.09f;
+			petrol1.transform.localScale = localScale;
 		}
 		if (coll.gameObject.tag == "power1")
 		{
-			float z2 = petrol1.transform.localScale.z + 0.2f;
 			Vector3 localScale2 = petrol1.transform.localScale;
-			float x2 = localScale2.z = z2;
-			Vector3 vector2 = petrol1.transform.localScale = localScale2;
+			localScale2.z += 0.2f;
+			petrol1.transform.localScale = localScale2;
 			// Deactivating the pickup keeps it from refilling the bar a second time.
 			coll.gameObject.SetActive(false);
 		}

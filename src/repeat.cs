@@ -13,10 +13,9 @@ public class repeat : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		float y = base.transform.position.y + 0.1f;
 		Vector3 position = base.transform.position;
-		float y2 = position.y = y;
-		Vector3 vector = base.transform.position = position;
+		position.y += 0.1f;
+		base.transform.position = position;
 	}
 
 	public virtual void Main()

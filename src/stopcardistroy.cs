@@ -10,10 +10,9 @@ public class stopcardistroy : MonoBehaviour
 		{
 			// A car that reaches this object is sent 250 units back up the road instead of being
 			// destroyed, so cars are reused.
-			float y = coll.gameObject.transform.position.y + 250;
 			Vector3 position = coll.gameObject.transform.position;
-			float y2 = position.y = y;
-			Vector3 vector = coll.gameObject.transform.position = position;
+			position.y += 250;
+			coll.gameObject.transform.position = position;
 		}
 	}
 
