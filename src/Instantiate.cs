@@ -11,8 +11,7 @@ public class Instantiate : MonoBehaviour
 
 	public virtual void Start()
 	{
-		float num = 34.4f;
-		i = (int)num;
+		i = 34;
 		// After a 1 second delay a car spawns every 4 seconds at a random x between -1.35 and
 		// 1.01.
 		InvokeRepeating("enimy", 1, 4);
@@ -20,9 +19,7 @@ public class Instantiate : MonoBehaviour
 
 	public virtual void enimy()
 	{
-		GameObject gameObject = null;
-		object obj = UnityEngine.Object.Instantiate(prefab, new Vector3(UnityEngine.Random.Range(-1.35f, 1.01f), transform.position.y + (float)i, 0), transform.rotation);
-		gameObject = (GameObject)obj;
+		UnityEngine.Object.Instantiate(prefab, new Vector3(UnityEngine.Random.Range(-1.35f, 1.01f), transform.position.y + i, 0), transform.rotation);
 		// The step is truncated to 7: the offsets go 34, 41, 48.
 		i = (int)((float)i + 7.4f);
 	}

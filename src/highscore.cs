@@ -19,7 +19,7 @@ public class highscore : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		((TextMesh)(object)hs.GetComponent(typeof(TextMesh))).text = Mathf.Round(b).ToString();
+		hs.GetComponent<TextMesh>().text = Mathf.Round(b).ToString();
 		if (!(score.t1 <= b))
 		{
 			b = score.t1;

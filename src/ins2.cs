@@ -11,17 +11,14 @@ public class ins2 : MonoBehaviour
 
 	public virtual void Start()
 	{
-		float num = 20.4f;
-		i = (int)num;
+		i = 20;
 		// After a 1 second delay a car spawns every 3 seconds.
 		InvokeRepeating("enimy", 1, 3);
 	}
 
 	public virtual void enimy()
 	{
-		GameObject gameObject = null;
-		object obj = UnityEngine.Object.Instantiate(prefab, new Vector3(UnityEngine.Random.Range(-1.35f, 1.01f), transform.position.y + (float)i, 0), transform.rotation);
-		gameObject = (GameObject)obj;
+		UnityEngine.Object.Instantiate(prefab, new Vector3(UnityEngine.Random.Range(-1.35f, 1.01f), transform.position.y + i, 0), transform.rotation);
 		// The step is truncated to 7: the offsets go 20, 27, 34.
 		i = (int)((float)i + 7.4f);
 	}

@@ -19,9 +19,7 @@ public class newin : MonoBehaviour
 
 	public virtual void enimy()
 	{
-		GameObject gameObject = null;
-		object obj = UnityEngine.Object.Instantiate(prefab, new Vector3(0, transform.position.y + (float)i, 0), transform.rotation);
-		gameObject = (GameObject)obj;
+		UnityEngine.Object.Instantiate(prefab, new Vector3(0, transform.position.y + i, 0), transform.rotation);
 		// The sum is truncated, so the step is 10 rather than 10.38: the offsets go 0, 10, 20.
 		i = (int)((float)i + 10.38f);
 	}

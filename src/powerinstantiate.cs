@@ -11,18 +11,15 @@ public class powerinstantiate : MonoBehaviour
 
 	public virtual void Start()
 	{
-		float num = 14.4f;
-		// The cast truncates to 14, and each later call adds 14: the offsets go 14, 28, 42.
-		i = (int)num;
+		// Each call adds 14.4, truncated to 14: the offsets go 14, 28, 42.
+		i = 14;
 		// The first fuel can spawns after 1 second, then one every 6 seconds.
 		InvokeRepeating("enimy", 1, 6);
 	}
 
 	public virtual void enimy()
 	{
-		GameObject gameObject = null;
-		object obj = UnityEngine.Object.Instantiate(mpower1, new Vector3(0, transform.position.y + (float)i, 0), transform.rotation);
-		gameObject = (GameObject)obj;
+		UnityEngine.Object.Instantiate(mpower1, new Vector3(0, transform.position.y + i, 0), transform.rotation);
 		i = (int)((float)i + 14.4f);
 	}
 

@@ -135,9 +135,7 @@ namespace UnityEngine
 
 		public void SetActive(bool value) => active = value;
 
-		public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
-
-		public Component GetComponent(Type type) => components.Find(type.IsInstanceOfType);
+		public T GetComponent<T>() where T : Component => (T)components.Find(c => c is T);
 
 		public Component GetComponent(string type) => components.Find(c => c.GetType().Name == type);
 
