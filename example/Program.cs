@@ -23,7 +23,7 @@ public static class Program
 			frame++;
 			if (frame % 100 == 0)
 			{
-				Console.WriteLine("frame " + frame + ": score " + shown.text + ", m.v " + m.v + ", fuel " + ending.petrol1.transform.localScale.z);
+				Console.WriteLine("frame " + frame + ": score " + shown.text + ", m.speedbonus " + m.speedbonus + ", fuel " + ending.petrol1.transform.localScale.z);
 			}
 		}
 		Console.WriteLine("game over at frame " + frame + (ending.petrol1.transform.localScale.z == 0 ? ", fuel empty" : ", crashed"));

@@ -36,7 +36,7 @@ public class COLLISION : MonoBehaviour
 		if (coll.gameObject.tag == "enimy1")
 		{
 			// Zeroing the shared speed bonus leaves a replay to start from base speed.
-			m.v = 0;
+			m.speedbonus = 0;
 			home.SetActive(true);
 			gameover.SetActive(true);
 			this.replay.SetActive(true);
@@ -84,11 +84,11 @@ public class COLLISION : MonoBehaviour
 		(GameObject.Find("car").GetComponent("MobileInput") as Behaviour).enabled = false;
 		// Resetting the score counter keeps the next run from starting with this run's frame
 		// count.
-		score.t = 0;
+		score.frames = 0;
 		(GameObject.Find("car").GetComponent("AudioSource") as Behaviour).enabled = false;
 		musiccontrol.control = 1;
 		home.SetActive(true);
-		m.v = 0;
+		m.speedbonus = 0;
 		petrol1.SetActive(false);
 	}
 

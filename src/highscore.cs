@@ -20,9 +20,9 @@ public class highscore : MonoBehaviour
 	public virtual void Update()
 	{
 		hs.GetComponent<TextMesh>().text = Mathf.Round(b).ToString();
-		if (!(score.t1 <= b))
+		if (!(score.points <= b))
 		{
-			b = score.t1;
+			b = score.points;
 			PlayerPrefs.SetFloat("highscore", b);
 		}
 	}

@@ -14,7 +14,7 @@ public class m : MonoBehaviour
 	public static int u;
 
 	[NonSerialized]
-	public static float v;
+	public static float speedbonus;
 
 	public virtual void Start()
 	{
@@ -22,10 +22,10 @@ public class m : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// Base climb is 0.1 per frame, plus the speed bonus v that score sets: 0.1 + 0.25 = 0.35
+		// Base climb is 0.1 per frame, plus the speed bonus that score sets: 0.1 + 0.25 = 0.35
 		// per frame above score 1050.
 		Vector3 position = carparent.transform.position;
-		position.y += 0.1f + v;
+		position.y += 0.1f + speedbonus;
 		carparent.transform.position = position;
 		// The fuel drains by 0.001 each frame: a full bar of 1 lasts about 990 frames before
 		// COLLISION ends the run.

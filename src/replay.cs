@@ -11,8 +11,8 @@ public class replay : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		Application.LoadLevel(1);
-		score.t = 0;
-		m.v = 0;
+		score.frames = 0;
+		m.speedbonus = 0;
 	}
 
 	public virtual void Main()

@@ -10,7 +10,7 @@ public class resrt : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		Application.LoadLevel(0);
-		score.t = 0;
+		score.frames = 0;
 		car_selection.number = 0;
 	}
 

@@ -5,10 +5,10 @@ using UnityEngine;
 public class score : MonoBehaviour
 {
 	[NonSerialized]
-	public static int t;
+	public static int frames;
 
 	[NonSerialized]
-	public static int t1;
+	public static int points;
 
 	public GameObject enimy1;
 
@@ -23,39 +23,39 @@ public class score : MonoBehaviour
 	public virtual void Update()
 	{
 		// The counter grows once per frame, so the score rises faster at higher frame rates.
-		t++;
-		// Integer division means the score only goes up every 10 frames: t = 125 gives a score of
+		frames++;
+		// Integer division means the score only goes up every 10 frames: 125 frames give a score of
 		// 12.
-		t1 = t / 10;
-		c.text = Mathf.Round(t1).ToString();
+		points = frames / 10;
+		c.text = Mathf.Round(points).ToString();
 		// The checks run in ascending order and the last match wins: the speed bonus is 0.05 above
 		// 100, 0.15 above 300, 0.2 above 600, 0.25 above 1050 and 0.3 above 1600.
-		if (t1 > 100)
+		if (points > 100)
 		{
-			m.v = 0.05f;
+			m.speedbonus = 0.05f;
 		}
-		if (t1 > 300)
+		if (points > 300)
 		{
-			m.v = 0.15f;
+			m.speedbonus = 0.15f;
 		}
-		if (t1 > 600)
+		if (points > 600)
 		{
-			m.v = 0.2f;
+			m.speedbonus = 0.2f;
 		}
-		if (t1 > 1050)
+		if (points > 1050)
 		{
-			m.v = 0.25f;
+			m.speedbonus = 0.25f;
 		}
-		if (t1 > 1600)
+		if (points > 1600)
 		{
-			m.v = 0.3f;
+			m.speedbonus = 0.3f;
 		}
 		// The extra enemy cars are only switched on; nothing here switches them off again.
-		if (t1 > 400)
+		if (points > 400)
 		{
 			enimy1.SetActive(true);
 		}
-		if (t1 > 800)
+		if (points > 800)
 		{
 			enimy2.SetActive(true);
 		}

@@ -2,11 +2,12 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The scripts share static fields (score.t, m.v, car_selection.number, musiccontrol.control).
+// The scripts share static fields (score.frames, m.speedbonus, car_selection.number,
+// musiccontrol.control).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Each job of the game, through the scripts in src/ as the example's levels join them, driven by the
-// stand-in's frames, taps, keys and contacts.
+// Each part of the game, through the scripts in src/ as the example's levels join them, driven
+// by the stand-in's frames, taps, keys and contacts.
 public class GameTests
 {
 	public GameTests()
@@ -17,9 +18,9 @@ public class GameTests
 		Engine.Level(0, Program.Menu);
 		Engine.Level(1, Program.Race);
 		AudioListener.volume = 1;
-		score.t = 0;
-		score.t1 = 0;
-		m.v = 0;
+		score.frames = 0;
+		score.points = 0;
+		m.speedbonus = 0;
 		car_selection.number = 0;
 		musiccontrol.control = 0;
 	}
@@ -140,10 +141,10 @@ public class GameTests
 		Engine.Frame();
 		Assert.Equal(0.1f, parent.position.y, 4);
 		Assert.Equal(0.999f, Fuel(car), 4);
-		m.v = 0.05f;
+		m.speedbonus = 0.05f;
 		Engine.Frame();
 		Assert.Equal(0.25f, parent.position.y, 4);
-		m.v = 0;
+		m.speedbonus = 0;
 		Engine.Press(KeyCode.UpArrow);
 		Engine.Frame();
 		Engine.Release(KeyCode.UpArrow);
@@ -317,10 +318,10 @@ public class GameTests
 		Assert.Equal("2", counter.c.text);
 		foreach ((int reached, float bonus) in new[] { (101, 0.05f), (301, 0.15f), (700, 0.2f), (1050, 0.2f), (1100, 0.25f), (1601, 0.3f) })
 		{
-			score.t = reached * 10 - 1;
+			score.frames = reached * 10 - 1;
 			Engine.Frame();
 			Assert.Equal(reached.ToString(), counter.c.text);
-			Assert.Equal(bonus, m.v);
+			Assert.Equal(bonus, m.speedbonus);
 			Assert.Equal(reached > 400, counter.enimy1.activeSelf);
 			Assert.Equal(reached > 800, counter.enimy2.activeSelf);
 		}
@@ -338,7 +339,7 @@ public class GameTests
 		Assert.Equal("7", best.text);
 		Assert.Equal(7, PlayerPrefs.GetFloat("highscore"));
 
-		score.t = 0;
+		score.frames = 0;
 		Application.LoadLevel(1);
 		Engine.Frame();
 		Assert.Equal("7", GameObject.Find("best").GetComponent<TextMesh>().text);
@@ -393,7 +394,7 @@ public class GameTests
 		float height = car.transform.position.y;
 		Engine.Frame();
 		Assert.Equal(height, car.transform.position.y);
-		Assert.Equal(1, score.t);
+		Assert.Equal(1, score.frames);
 	}
 
 	[Fact]
@@ -408,7 +409,7 @@ public class GameTests
 		Engine.Frame();
 		Assert.True(ending.gameover.activeSelf && ending.replay.activeSelf && ending.home.activeSelf);
 		Assert.Equal(0, Fuel(car));
-		Assert.Equal(0, score.t);
+		Assert.Equal(0, score.frames);
 		Assert.False(car.GetComponent<m>().enabled);
 	}
 
@@ -433,21 +434,21 @@ public class GameTests
 		Engine.Tap(pauseButton);
 		Engine.Frame();
 		resuming.OnMouseDown();
-		score.t = 8010;
+		score.frames = 8010;
 		Engine.Frame();
 
 		Engine.Tap(pauseButton);
 		float height = car.transform.position.y;
 		Engine.Frame();
 		Assert.Equal(height, car.transform.position.y);
-		Assert.Equal(8011, score.t);
+		Assert.Equal(8011, score.frames);
 		Assert.True(resumeButton.activeSelf && ending.replay.activeSelf && ending.home.activeSelf);
 		Assert.False(pauseButton.activeSelf || power.activeSelf || car.GetComponent<MobileInput>().enabled);
 
 		Engine.Tap(resumeButton);
 		Engine.Frame();
 		Assert.True(car.transform.position.y > height);
-		Assert.Equal(8012, score.t);
+		Assert.Equal(8012, score.frames);
 		Assert.True(pauseButton.activeSelf && power.activeSelf && car.GetComponent<MobileInput>().enabled);
 		Assert.False(resumeButton.activeSelf || ending.replay.activeSelf || ending.home.activeSelf);
 	}
@@ -462,17 +463,17 @@ public class GameTests
 		Engine.Tap(GameObject.Find("replay"));
 		Engine.Frame();
 		Assert.Equal(1, Application.loadedLevel);
-		Assert.Equal(1, score.t);
+		Assert.Equal(1, score.frames);
 		Assert.Equal(0.1f, GameObject.Find("car").transform.position.y, 4);
 
-		score.t = 7000;
+		score.frames = 7000;
 		Engine.Frame();
 		Crash(GameObject.Find("car"));
 		Engine.Tap(GameObject.Find("home"));
 		Engine.Frame();
 		Assert.Equal(0, Application.loadedLevel);
 		Assert.Equal(0, car_selection.number);
-		Assert.Equal(0, score.t);
+		Assert.Equal(0, score.frames);
 		Assert.NotNull(GameObject.Find("exit"));
 	}
 }
