@@ -21,7 +21,7 @@ public class Instantiate : MonoBehaviour
 	{
 		UnityEngine.Object.Instantiate(prefab, new Vector3(UnityEngine.Random.Range(-1.35f, 1.01f), transform.position.y + i, 0), transform.rotation);
 		// The step is truncated to 7: the offsets go 34, 41, 48.
-		i = (int)((float)i + 7.4f);
+		i = (int)(i + 7.4f);
 	}
 
 	public virtual void Main()

@@ -20,7 +20,7 @@ public class instantiate1 : MonoBehaviour
 		// Cars spawn in the band x -3 to -1.46, every 2 seconds after a 2 second delay.
 		UnityEngine.Object.Instantiate(prefab, new Vector3(UnityEngine.Random.Range(-3f, -1.46f), transform.position.y + i, 0), transform.rotation);
 		// The step is truncated to 8: the offsets go 12, 20, 28.
-		i = (int)((float)i + 8.4f);
+		i = (int)(i + 8.4f);
 	}
 
 	public virtual void Main()

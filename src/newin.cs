@@ -21,7 +21,7 @@ public class newin : MonoBehaviour
 	{
 		UnityEngine.Object.Instantiate(prefab, new Vector3(0, transform.position.y + i, 0), transform.rotation);
 		// The sum is truncated, so the step is 10 rather than 10.38: the offsets go 0, 10, 20.
-		i = (int)((float)i + 10.38f);
+		i = (int)(i + 10.38f);
 	}
 
 	public virtual void Main()

@@ -20,7 +20,7 @@ public class powerinstantiate : MonoBehaviour
 	public virtual void enimy()
 	{
 		UnityEngine.Object.Instantiate(mpower1, new Vector3(0, transform.position.y + i, 0), transform.rotation);
-		i = (int)((float)i + 14.4f);
+		i = (int)(i + 14.4f);
 	}
 
 	public virtual void Main()
