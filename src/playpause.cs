@@ -18,8 +18,9 @@ public class playpause : MonoBehaviour
 
 	public virtual void Start()
 	{
-		enemy1 = (GameObject.Find("score").GetComponent("score") as score).enimy1;
-		enemy2 = (GameObject.Find("score").GetComponent("score") as score).enimy2;
+		score counter = GameObject.Find("score").GetComponent("score") as score;
+		enemy1 = counter.enimy1;
+		enemy2 = counter.enimy2;
 	}
 
 	/// <summary>
